@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace testForegroundChange
+{
+    public partial class App : Application
+    {
+    }
+}
