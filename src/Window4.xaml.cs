@@ -28,10 +28,16 @@ namespace testForegroundChange
 
         void xamDataGrid1_CellUpdated(object sender, Infragistics.Windows.DataPresenter.Events.CellUpdatedEventArgs e)
         {
-            // Throws if Color is null or not a known colour name; unlike c_Loaded, this path has
-            // no catch.
-            string txt = e.Record.Cells["Color"].Value.ToString();
-            (CellValuePresenter.FromCell(e.Record.Cells["Title"])).Foreground = new BrushConverter().ConvertFromString(txt) as Brush;
+            // A Color that is empty, null or not a known colour name throws; the catch leaves the
+            // row's foreground as it was.
+            try
+            {
+                string txt = e.Record.Cells["Color"].Value.ToString();
+                (CellValuePresenter.FromCell(e.Record.Cells["Title"])).Foreground = new BrushConverter().ConvertFromString(txt) as Brush;
+            }
+            catch
+            {
+            }
         }
 
         /// <summary>
